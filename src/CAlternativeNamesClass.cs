@@ -5,6 +5,37 @@ using System.Runtime.InteropServices;
 
 namespace CERTENROLLLib
 {
+    [Guid("728AB314-217D-11DA-B2A4-000E7BBB2B09")]
+    [TypeLibType((short)4160)]
+    [ComImport]
+    internal interface IAlternativeNames : IEnumerable
+    {
+        [DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [TypeLibFunc((short)1)]
+        IEnumerator GetEnumerator();
+
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void Add([In][MarshalAs(UnmanagedType.Interface)] CAlternativeName pVal);
+
+        [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void Remove([In] int Index);
+
+        [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void Clear();
+    }
+
+    [ComImport]
+    [CoClass(typeof(CAlternativeNamesClass))]
+    [Guid("884E2014-217D-11DA-B2A4-000E7BBB2B09")]
+    internal interface CAlternativeNames : IAlternativeNames
+    {
+    }
+
     /// <summary>
     /// Collection coclass. DispId -4 is the standard COM enumerator id that lets foreach work over
     /// the native collection.

@@ -4,6 +4,44 @@ using System.Runtime.InteropServices;
 
 namespace CERTENROLLLib
 {
+    [Guid("8D7928B4-4E17-428D-9A17-728DF00D1B2B")]
+    [TypeLibType((short)4160)]
+    [ComImport]
+    internal interface IBinaryConverter2
+    {
+        [DispId(1610743808)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string StringToString([In][MarshalAs(UnmanagedType.BStr)] string strEncodedIn, [In] EncodingType EncodingIn, [In] EncodingType Encoding = EncodingType.XCN_CRYPT_STRING_BASE64);
+
+        [DispId(1610743809)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string VariantByteArrayToString([In][MarshalAs(UnmanagedType.Struct)] ref object pvarByteArray, [In] EncodingType Encoding = EncodingType.XCN_CRYPT_STRING_BASE64);
+
+        [DispId(1610743810)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object StringToVariantByteArray([In][MarshalAs(UnmanagedType.BStr)] string strEncoded, [In] EncodingType Encoding = EncodingType.XCN_CRYPT_STRING_BASE64);
+
+        [DispId(1610809344)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object StringArrayToVariantArray([In][MarshalAs(UnmanagedType.Struct)] ref object pvarStringArray);
+
+        [DispId(1610809345)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object VariantArrayToStringArray([In][MarshalAs(UnmanagedType.Struct)] ref object pvarVariantArray);
+    }
+
+    [ComImport]
+    [CoClass(typeof(CBinaryConverterClass))]
+    [Guid("884E2002-217D-11DA-B2A4-000E7BBB2B09")]
+    internal interface CBinaryConverter : IBinaryConverter2
+    {
+    }
+
     /// <summary>
     /// Converter coclass. When the output encoding is omitted it defaults to Base64.
     /// </summary>

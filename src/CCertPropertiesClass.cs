@@ -5,6 +5,41 @@ using System.Runtime.InteropServices;
 
 namespace CERTENROLLLib
 {
+    [Guid("728AB32F-217D-11DA-B2A4-000E7BBB2B09")]
+    [TypeLibType((short)4160)]
+    [ComImport]
+    internal interface ICertProperties : IEnumerable
+    {
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc((short)1)]
+        IEnumerator GetEnumerator();
+
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void Add([In][MarshalAs(UnmanagedType.Interface)] CCertProperty pVal);
+
+        [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void Remove([In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(4)]
+        void Clear();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1610743814)]
+        void InitializeFromCertificate([In] bool MachineContext, [In] EncodingType Encoding, [In][MarshalAs(UnmanagedType.BStr)] string strCertificate);
+    }
+
+    [ComImport]
+    [CoClass(typeof(CCertPropertiesClass))]
+    [Guid("884E202F-217D-11DA-B2A4-000E7BBB2B09")]
+    internal interface CCertProperties : ICertProperties
+    {
+    }
+
     /// <summary>
     /// Property collection coclass; it can be enumerated through DispId -4 like the other
     /// collections.

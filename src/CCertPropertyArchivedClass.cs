@@ -4,6 +4,13 @@ using System.Runtime.InteropServices;
 
 namespace CERTENROLLLib
 {
+    [ComImport]
+    [CoClass(typeof(CCertPropertyArchivedClass))]
+    [Guid("884E2037-217D-11DA-B2A4-000E7BBB2B09")]
+    internal interface CCertPropertyArchived : ICertPropertyArchived
+    {
+    }
+
     /// <summary>
     /// Archived-flag property. The shared methods keep the same DispIds as the base property
     /// interface, so their order must be preserved.

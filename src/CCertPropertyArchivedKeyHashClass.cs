@@ -4,6 +4,13 @@ using System.Runtime.InteropServices;
 
 namespace CERTENROLLLib
 {
+    [ComImport]
+    [CoClass(typeof(CCertPropertyArchivedKeyHashClass))]
+    [Guid("884E203B-217D-11DA-B2A4-000E7BBB2B09")]
+    internal interface CCertPropertyArchivedKeyHash : ICertPropertyArchivedKeyHash
+    {
+    }
+
     /// <summary>
     /// Archived key hash property. The hash is set and read as a string in a caller-chosen
     /// encoding.

@@ -4,6 +4,13 @@ using System.Runtime.InteropServices;
 
 namespace CERTENROLLLib
 {
+    [ComImport]
+    [CoClass(typeof(CCertPropertyAutoEnrollClass))]
+    [Guid("884E2032-217D-11DA-B2A4-000E7BBB2B09")]
+    internal interface CCertPropertyAutoEnroll : ICertPropertyAutoEnroll
+    {
+    }
+
     /// <summary>
     /// Auto-enroll property. The shared methods use the base interface DispIds in the same order as
     /// the other property classes.

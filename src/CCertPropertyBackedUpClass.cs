@@ -4,6 +4,13 @@ using System.Runtime.InteropServices;
 
 namespace CERTENROLLLib
 {
+    [ComImport]
+    [CoClass(typeof(CCertPropertyBackedUpClass))]
+    [Guid("884E2038-217D-11DA-B2A4-000E7BBB2B09")]
+    internal interface CCertPropertyBackedUp : ICertPropertyBackedUp
+    {
+    }
+
     /// <summary>
     /// Backed-up property carrying a flag and a date.
     /// </summary>

@@ -4,6 +4,13 @@ using System.Runtime.InteropServices;
 
 namespace CERTENROLLLib
 {
+    [ComImport]
+    [CoClass(typeof(CCertPropertyClass))]
+    [Guid("884E202E-217D-11DA-B2A4-000E7BBB2B09")]
+    internal interface CCertProperty : ICertProperty
+    {
+    }
+
     /// <summary>
     /// Base property coclass. Its four DispIds are the ones the derived property classes repeat.
     /// </summary>

@@ -297,6 +297,26 @@ namespace CERTENROLLLib {
         LevelNext = 1,
     }
 
+    internal enum EncodingType {
+        XCN_CRYPT_STRING_BASE64 = 1,
+        XCN_CRYPT_STRING_HEXRAW = 12,
+    }
+
+    internal enum CERTENROLL_OBJECTID {
+    }
+
+    internal enum EnrollmentCAProperty {
+    }
+
+    internal enum EnrollmentPolicyServerPropertyFlags {
+    }
+
+    internal enum RequestClientInfoClientId {
+    }
+
+    internal enum X509KeyUsageFlags {
+    }
+
     /// <summary>
     /// Members of a ComImport interface are bound to vtable slots by declaration order, not by name
     /// or DispId. Reordering members or inserting new ones shifts every later call onto a different
@@ -503,5 +523,34 @@ namespace CERTENROLLLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6002000C)]
         void SetDefaultValues();
+    }
+
+    [ComImport]
+    [TypeLibType((short)4160)]
+    [Guid("728AB30C-217D-11DA-B2A4-000E7BBB2B09")]
+    internal interface IX509PrivateKey {
+    }
+
+    [ComImport]
+    [TypeLibType((short)4160)]
+    [Guid("728AB342-217D-11DA-B2A4-000E7BBB2B09")]
+    internal interface IX509CertificateRequestPkcs10 {
+    }
+
+    [ComImport]
+    [TypeLibType((short)4160)]
+    [Guid("54244A13-555A-4E22-896D-1B0E52F76406")]
+    internal interface IX509CertificateTemplate {
+    }
+
+    [ComImport]
+    [TypeLibType((short)4160)]
+    [Guid("13B79003-2181-11DA-B2A4-000E7BBB2B09")]
+    internal interface IX509CertificateTemplates {
+    }
+
+    [ComImport]
+    [Guid("884E200E-217D-11DA-B2A4-000E7BBB2B09")]
+    internal interface CX509Extensions {
     }
 }

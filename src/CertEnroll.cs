@@ -86,6 +86,86 @@ namespace CERTENROLLLib
     {
     }
 
+    [ComImport, Guid("13B79026-2181-11DA-B2A4-000E7BBB2B09"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    internal interface IX509EnrollmentPolicyServer
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743808)]
+        void Initialize([In, MarshalAs(UnmanagedType.BStr)] string bstrPolicyServerUrl, [In, MarshalAs(UnmanagedType.BStr)] string bstrPolicyServerId, [In] X509EnrollmentAuthFlags AuthFlags, [In] bool fIsUnTrusted, [In] X509CertificateEnrollmentContext Context);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743809)]
+        void LoadPolicy([In] X509EnrollmentPolicyLoadOption option);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743810)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IX509CertificateTemplates GetTemplates();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743811)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        ICertificationAuthorities GetCAsForTemplate([In, MarshalAs(UnmanagedType.Interface)] IX509CertificateTemplate pTemplate);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743812)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        ICertificationAuthorities GetCAs();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743813)]
+        void Validate();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743814)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        CObjectIds GetCustomOids();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743815)]
+        DateTime GetNextUpdateTime();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743816)]
+        DateTime GetLastUpdateTime();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743817)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetPolicyServerUrl();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743818)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetPolicyServerId();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743819)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetFriendlyName();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743820)]
+        bool GetIsDefaultCEP();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743821)]
+        bool GetUseClientId();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743822)]
+        bool GetAllowUnTrustedCA();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743823)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetCachePath();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743824)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetCacheDir();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743825)]
+        X509EnrollmentAuthFlags GetAuthFlags();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743826)]
+        void SetCredential([In] int hWndParent, [In] X509EnrollmentAuthFlags flag, [In, MarshalAs(UnmanagedType.BStr)] string strCredential, [In, MarshalAs(UnmanagedType.BStr)] string strPassword);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743827)]
+        bool QueryChanges();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743828)]
+        void InitializeImport([In, MarshalAs(UnmanagedType.Struct)] object val);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743829)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object Export([In] X509EnrollmentPolicyExportFlags exportFlags);
+    }
+
     /// <summary>
     /// A creatable COM class. ClassInterface None stops the runtime from generating its own class
     /// interface, so callers reach these methods only through the CertEnroll interfaces it lists.
@@ -194,6 +274,14 @@ namespace CERTENROLLLib
         public virtual extern object Export([In] X509EnrollmentPolicyExportFlags exportFlags);
     }
 
+    [ComImport, Guid("728AB349-217D-11DA-B2A4-000E7BBB2B09"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    internal interface IX509EnrollmentWebClassFactory
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743808)]
+        [return: MarshalAs(UnmanagedType.IUnknown)]
+        object CreateObject([In, MarshalAs(UnmanagedType.BStr)] string strProgID);
+    }
+
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("884E2049-217D-11DA-B2A4-000E7BBB2B09"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     internal class CX509EnrollmentWebClassFactoryClass : IX509EnrollmentWebClassFactory, CX509EnrollmentWebClassFactory
     {
@@ -205,6 +293,19 @@ namespace CERTENROLLLib
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743808)]
         [return: MarshalAs(UnmanagedType.IUnknown)]
         public virtual extern object CreateObject([In, MarshalAs(UnmanagedType.BStr)] string strProgID);
+    }
+
+    [ComImport, Guid("728AB315-217D-11DA-B2A4-000E7BBB2B09"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    internal interface IX509ExtensionAlternativeNames : IX509Extension
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743808)]
+        void Initialize([In, MarshalAs(UnmanagedType.Interface)] CObjectId pObjectId, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809344)]
+        void InitializeEncode([In, MarshalAs(UnmanagedType.Interface)] CAlternativeNames pValue);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809345)]
+        void InitializeDecode([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("884E2015-217D-11DA-B2A4-000E7BBB2B09")]
@@ -227,6 +328,23 @@ namespace CERTENROLLLib
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809345)]
         public virtual extern void InitializeDecode([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+    }
+
+    [ComImport, Guid("728AB318-217D-11DA-B2A4-000E7BBB2B09"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    internal interface IX509ExtensionAuthorityKeyIdentifier : IX509Extension
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743808)]
+        void Initialize([In, MarshalAs(UnmanagedType.Interface)] CObjectId pObjectId, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809344)]
+        void InitializeEncode([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strKeyIdentifier);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809345)]
+        void InitializeDecode([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1610809346)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_AuthorityKeyIdentifier([In] EncodingType Encoding);
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("884E2018-217D-11DA-B2A4-000E7BBB2B09")]
@@ -254,6 +372,19 @@ namespace CERTENROLLLib
         public virtual extern string get_AuthorityKeyIdentifier([In] EncodingType Encoding);
     }
 
+    [ComImport, Guid("728AB316-217D-11DA-B2A4-000E7BBB2B09"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    internal interface IX509ExtensionBasicConstraints : IX509Extension
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743808)]
+        void Initialize([In, MarshalAs(UnmanagedType.Interface)] CObjectId pObjectId, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809344)]
+        void InitializeEncode([In] bool IsCA, [In] int PathLenConstraint);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809345)]
+        void InitializeDecode([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("884E2016-217D-11DA-B2A4-000E7BBB2B09")]
     internal class CX509ExtensionBasicConstraintsClass : IX509ExtensionBasicConstraints, CX509ExtensionBasicConstraints
     {
@@ -271,6 +402,19 @@ namespace CERTENROLLLib
         public virtual extern void InitializeDecode([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
     }
 
+    [ComImport, Guid("728AB320-217D-11DA-B2A4-000E7BBB2B09"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    internal interface IX509ExtensionCertificatePolicies : IX509Extension
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743808)]
+        void Initialize([In, MarshalAs(UnmanagedType.Interface)] CObjectId pObjectId, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809344)]
+        void InitializeEncode([In, MarshalAs(UnmanagedType.Interface)] CCertificatePolicies pValue);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809345)]
+        void InitializeDecode([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+    }
+
     [ComImport, Guid("884E2020-217D-11DA-B2A4-000E7BBB2B09"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     internal class CX509ExtensionCertificatePoliciesClass : IX509ExtensionCertificatePolicies, CX509ExtensionCertificatePolicies
     {
@@ -284,6 +428,13 @@ namespace CERTENROLLLib
         public virtual extern void InitializeDecode([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
     }
 
+    [ComImport, Guid("728AB30D-217D-11DA-B2A4-000E7BBB2B09"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    internal interface IX509Extension
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743808)]
+        void Initialize([In, MarshalAs(UnmanagedType.Interface)] CObjectId pObjectId, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+    }
+
     /// <summary>
     /// The generic extension class has only Initialize. It holds an OID with encoded data that it
     /// does not interpret.
@@ -293,6 +444,19 @@ namespace CERTENROLLLib
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743808)]
         public virtual extern void Initialize([In, MarshalAs(UnmanagedType.Interface)] CObjectId pObjectId, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+    }
+
+    [ComImport, Guid("728AB310-217D-11DA-B2A4-000E7BBB2B09"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    internal interface IX509ExtensionEnhancedKeyUsage : IX509Extension
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743808)]
+        void Initialize([In, MarshalAs(UnmanagedType.Interface)] CObjectId pObjectId, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809344)]
+        void InitializeEncode([In, MarshalAs(UnmanagedType.Interface)] CObjectIds pValue);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809345)]
+        void InitializeDecode([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("884E2010-217D-11DA-B2A4-000E7BBB2B09")]
@@ -308,6 +472,19 @@ namespace CERTENROLLLib
         public virtual extern void InitializeDecode([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
     }
 
+    [ComImport, Guid("728AB30F-217D-11DA-B2A4-000E7BBB2B09"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    internal interface IX509ExtensionKeyUsage : IX509Extension
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743808)]
+        void Initialize([In, MarshalAs(UnmanagedType.Interface)] CObjectId pObjectId, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809344)]
+        void InitializeEncode([In] X509KeyUsageFlags UsageFlags);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809345)]
+        void InitializeDecode([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("884E200F-217D-11DA-B2A4-000E7BBB2B09")]
     internal class CX509ExtensionKeyUsageClass : IX509ExtensionKeyUsage, CX509ExtensionKeyUsage
     {
@@ -319,6 +496,19 @@ namespace CERTENROLLLib
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809345)]
         public virtual extern void InitializeDecode([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+    }
+
+    [ComImport, Guid("728AB321-217D-11DA-B2A4-000E7BBB2B09"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    internal interface IX509ExtensionMSApplicationPolicies : IX509Extension
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743808)]
+        void Initialize([In, MarshalAs(UnmanagedType.Interface)] CObjectId pObjectId, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809344)]
+        void InitializeEncode([In, MarshalAs(UnmanagedType.Interface)] CCertificatePolicies pValue);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809345)]
+        void InitializeDecode([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
     }
 
     [ComImport, Guid("884E2021-217D-11DA-B2A4-000E7BBB2B09"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
@@ -338,6 +528,19 @@ namespace CERTENROLLLib
         public virtual extern void InitializeDecode([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
     }
 
+    [ComImport, Guid("728AB31B-217D-11DA-B2A4-000E7BBB2B09"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    internal interface IX509ExtensionSmimeCapabilities : IX509Extension
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743808)]
+        void Initialize([In, MarshalAs(UnmanagedType.Interface)] CObjectId pObjectId, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809344)]
+        void InitializeEncode([In, MarshalAs(UnmanagedType.Interface)] CSmimeCapabilities pValue);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809345)]
+        void InitializeDecode([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("884E201B-217D-11DA-B2A4-000E7BBB2B09")]
     internal class CX509ExtensionSmimeCapabilitiesClass : IX509ExtensionSmimeCapabilities, CX509ExtensionSmimeCapabilities
     {
@@ -349,6 +552,23 @@ namespace CERTENROLLLib
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809345)]
         public virtual extern void InitializeDecode([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+    }
+
+    [ComImport, Guid("728AB317-217D-11DA-B2A4-000E7BBB2B09"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    internal interface IX509ExtensionSubjectKeyIdentifier : IX509Extension
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743808)]
+        void Initialize([In, MarshalAs(UnmanagedType.Interface)] CObjectId pObjectId, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809344)]
+        void InitializeEncode([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strKeyIdentifier);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809345)]
+        void InitializeDecode([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1610809346)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_SubjectKeyIdentifier([In] EncodingType Encoding);
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("884E2017-217D-11DA-B2A4-000E7BBB2B09")]
@@ -370,6 +590,19 @@ namespace CERTENROLLLib
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1610809346)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string get_SubjectKeyIdentifier([In] EncodingType Encoding);
+    }
+
+    [ComImport, Guid("728AB312-217D-11DA-B2A4-000E7BBB2B09"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    internal interface IX509ExtensionTemplate : IX509Extension
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743808)]
+        void Initialize([In, MarshalAs(UnmanagedType.Interface)] CObjectId pObjectId, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809344)]
+        void InitializeEncode([In, MarshalAs(UnmanagedType.Interface)] CObjectId pTemplateOid, [In] int MajorVersion, [In] int MinorVersion);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809345)]
+        void InitializeDecode([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("884E2012-217D-11DA-B2A4-000E7BBB2B09"), TypeLibType(TypeLibTypeFlags.FCanCreate)]

@@ -21,4 +21,9 @@ namespace CERTENROLLLib
         [DispId(1610743809)]
         void InitializeFromValues([In][MarshalAs(UnmanagedType.Interface)] CX509Attributes pAttributes);
     }
+
+    [ComImport, Guid("884E202C-217D-11DA-B2A4-000E7BBB2B09")]
+    interface CCryptAttribute : ICryptAttribute
+    {
+    }
 }

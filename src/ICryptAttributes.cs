@@ -50,4 +50,9 @@ namespace CERTENROLLLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         void AddRange([In][MarshalAs(UnmanagedType.Interface)] CCryptAttributes pValue);
     }
+
+    [ComImport, Guid("884E202D-217D-11DA-B2A4-000E7BBB2B09")]
+    interface CCryptAttributes : ICryptAttributes
+    {
+    }
 }

@@ -39,4 +39,9 @@ namespace CERTENROLLLib
         [return: MarshalAs(UnmanagedType.Interface)]
         CCspStatus GetCspStatusFromOperations([In][MarshalAs(UnmanagedType.Interface)] CObjectId pAlgorithm, [In] AlgorithmOperationFlags Operations);
     }
+
+    [ComImport, Guid("884E2007-217D-11DA-B2A4-000E7BBB2B09")]
+    interface CCspInformation : ICspInformation
+    {
+    }
 }

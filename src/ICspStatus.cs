@@ -16,4 +16,9 @@ namespace CERTENROLLLib
         [DispId(1610743808)]
         void Initialize([In][MarshalAs(UnmanagedType.Interface)] CCspInformation pCsp, [In][MarshalAs(UnmanagedType.Interface)] ICspAlgorithm pAlgorithm);
     }
+
+    [ComImport, Guid("884E2009-217D-11DA-B2A4-000E7BBB2B09")]
+    interface CCspStatus : ICspStatus
+    {
+    }
 }

@@ -37,4 +37,9 @@ namespace CERTENROLLLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         string GetAlgorithmName([In] ObjectIdGroupId GroupId, [In] ObjectIdPublicKeyFlags KeyFlags);
     }
+
+    [ComImport, Guid("884E2000-217D-11DA-B2A4-000E7BBB2B09")]
+    interface CObjectId : IObjectId
+    {
+    }
 }

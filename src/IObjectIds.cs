@@ -43,4 +43,10 @@ namespace CERTENROLLLib
         [DispId(0x60020006)]
         void AddRange([MarshalAs(UnmanagedType.Interface)] [In] CObjectIds pValue);
     }
+
+    [Guid("884E2001-217D-11DA-B2A4-000E7BBB2B09")]
+    [ComImport]
+    internal interface CObjectIds : IObjectIds
+    {
+    }
 }

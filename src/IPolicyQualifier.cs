@@ -19,4 +19,10 @@ namespace CERTENROLLLib
         [DispId(0x60020000)]
         void InitializeEncode([In] [MarshalAs(UnmanagedType.BStr)] string strQualifier, [In] PolicyQualifierType Type);
     }
+
+    [Guid("884E201C-217D-11DA-B2A4-000E7BBB2B09")]
+    [ComImport]
+    internal interface CPolicyQualifier : IPolicyQualifier
+    {
+    }
 }

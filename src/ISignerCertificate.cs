@@ -20,4 +20,10 @@ namespace CERTENROLLLib
         [DispId(0x60020000)]
         void Initialize([In] bool MachineContext, [In] X509PrivateKeyVerify VerifyType, [In] EncodingType Encoding, [In] [MarshalAs(UnmanagedType.BStr)] string strCertificate);
     }
+
+    [Guid("884E203D-217D-11DA-B2A4-000E7BBB2B09")]
+    [ComImport]
+    internal interface CSignerCertificate : ISignerCertificate
+    {
+    }
 }

@@ -51,4 +51,10 @@ namespace CERTENROLLLib
         [DispId(0x60020007)]
         void AddAvailableSmimeCapabilities([In] bool MachineContext);
     }
+
+    [Guid("884E201A-217D-11DA-B2A4-000E7BBB2B09")]
+    [ComImport]
+    internal interface CSmimeCapabilities : ISmimeCapabilities
+    {
+    }
 }

@@ -19,4 +19,10 @@ namespace CERTENROLLLib
         [DispId(0x60020000)]
         void Initialize([MarshalAs(UnmanagedType.Interface)] [In] CObjectId pObjectId, [In] int BitCount);
     }
+
+    [Guid("884E2019-217D-11DA-B2A4-000E7BBB2B09")]
+    [ComImport]
+    internal interface CSmimeCapability : ISmimeCapability
+    {
+    }
 }

@@ -21,4 +21,10 @@ namespace CERTENROLLLib
         [DispId(0x60020000)]
         void Initialize([MarshalAs(UnmanagedType.Interface)] [In] CObjectId pObjectId, [In] EncodingType Encoding, [MarshalAs(UnmanagedType.BStr)] [In] string strEncodedData);
     }
+
+    [Guid("884E2022-217D-11DA-B2A4-000E7BBB2B09")]
+    [ComImport]
+    internal interface CX509Attribute : IX509Attribute
+    {
+    }
 }

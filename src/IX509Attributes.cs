@@ -41,4 +41,10 @@ namespace CERTENROLLLib
         [DispId(4)]
         void Clear();
     }
+
+    [Guid("884E2023-217D-11DA-B2A4-000E7BBB2B09")]
+    [ComImport]
+    internal interface CX509Attributes : IX509Attributes
+    {
+    }
 }

@@ -100,6 +100,121 @@ namespace CERTENROLLLib
         void Initialize([In, MarshalAs(UnmanagedType.BStr)] string strFriendlyName);
     }
 
+    [Guid("728AB32E-217D-11DA-B2A4-000E7BBB2B09")]
+    [TypeLibType(0x1040)]
+    [ComImport]
+    internal interface ICertProperty
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60020000)]
+        void InitializeFromCertificate([In] bool MachineContext, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strCertificate);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60020001)]
+        void InitializeDecode([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60020005)]
+        void RemoveFromCertificate([In] bool MachineContext, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strCertificate);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60020006)]
+        void SetValueOnCertificate([In] bool MachineContext, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strCertificate);
+    }
+
+    [Guid("728AB337-217D-11DA-B2A4-000E7BBB2B09")]
+    [TypeLibType(0x1040)]
+    [ComImport]
+    internal interface ICertPropertyArchived : ICertProperty
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60020000)]
+        void InitializeFromCertificate([In] bool MachineContext, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strCertificate);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60020001)]
+        void InitializeDecode([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60020005)]
+        void RemoveFromCertificate([In] bool MachineContext, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strCertificate);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60020006)]
+        void SetValueOnCertificate([In] bool MachineContext, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strCertificate);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60030000)]
+        void Initialize([In] bool ArchivedValue);
+    }
+
+    [Guid("728AB33B-217D-11DA-B2A4-000E7BBB2B09")]
+    [TypeLibType(0x1040)]
+    [ComImport]
+    internal interface ICertPropertyArchivedKeyHash : ICertProperty
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60020000)]
+        void InitializeFromCertificate([In] bool MachineContext, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strCertificate);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60020001)]
+        void InitializeDecode([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60020005)]
+        void RemoveFromCertificate([In] bool MachineContext, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strCertificate);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60020006)]
+        void SetValueOnCertificate([In] bool MachineContext, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strCertificate);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60030000)]
+        void Initialize([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strArchivedKeyHashValue);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60030001)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_ArchivedKeyHash([In] EncodingType Encoding);
+    }
+
+    [Guid("728AB332-217D-11DA-B2A4-000E7BBB2B09")]
+    [TypeLibType(0x1040)]
+    [ComImport]
+    internal interface ICertPropertyAutoEnroll : ICertProperty
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60020000)]
+        void InitializeFromCertificate([In] bool MachineContext, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strCertificate);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60020001)]
+        void InitializeDecode([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60020005)]
+        void RemoveFromCertificate([In] bool MachineContext, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strCertificate);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60020006)]
+        void SetValueOnCertificate([In] bool MachineContext, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strCertificate);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60030000)]
+        void Initialize([In, MarshalAs(UnmanagedType.BStr)] string strTemplateName);
+    }
+
+    [Guid("728AB338-217D-11DA-B2A4-000E7BBB2B09")]
+    [TypeLibType(0x1040)]
+    [ComImport]
+    internal interface ICertPropertyBackedUp : ICertProperty
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60020000)]
+        void InitializeFromCertificate([In] bool MachineContext, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strCertificate);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60020001)]
+        void InitializeDecode([In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strEncodedData);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60020005)]
+        void RemoveFromCertificate([In] bool MachineContext, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strCertificate);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60020006)]
+        void SetValueOnCertificate([In] bool MachineContext, [In] EncodingType Encoding, [In, MarshalAs(UnmanagedType.BStr)] string strCertificate);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60030000)]
+        void InitializeFromCurrentTime([In] bool BackedUpValue);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60030001)]
+        void Initialize([In] bool BackedUpValue, [In] DateTime Date);
+    }
+
     [TypeLibType(0x1040)]
     [ComImport, Guid("728AB336-217D-11DA-B2A4-000E7BBB2B09")]
     internal interface ICertPropertyKeyProvInfo : ICertProperty
@@ -298,11 +413,21 @@ namespace CERTENROLLLib
         void Clear();
     }
 
+    [ComImport, Guid("884E201F-217D-11DA-B2A4-000E7BBB2B09")]
+    internal interface CCertificatePolicies : ICertificatePolicies
+    {
+    }
+
     [ComImport, Guid("728AB31E-217D-11DA-B2A4-000E7BBB2B09"), TypeLibType(0x1040)]
     internal interface ICertificatePolicy
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(0x60020000)]
         void Initialize([MarshalAs(UnmanagedType.Interface), In] CObjectId pValue);
+    }
+
+    [ComImport, Guid("884E201E-217D-11DA-B2A4-000E7BBB2B09")]
+    internal interface CCertificatePolicy : ICertificatePolicy
+    {
     }
 }
