@@ -56,8 +56,25 @@ namespace Security.Tests
             using (var server = new OneReplyServer(status, description, body))
             {
                 var request = (HttpWebRequest)WebRequest.Create(server.Prefix + "auth/v2/check");
-                return DuoApi.ApiCall(request, out statusCode, out statusDescription);
+                string reply = DuoApi.ApiCall(request, out statusCode, out statusDescription);
+                AssertReplyClosed(request);
+                return reply;
             }
+        }
+
+        /// <summary>A reply left open holds its connection, and later calls stall once the pool is used up.</summary>
+        static void AssertReplyClosed(HttpWebRequest request)
+        {
+            WebResponse response;
+            try
+            {
+                response = request.GetResponse();
+            }
+            catch (WebException ex)
+            {
+                response = ex.Response;
+            }
+            Assert.Throws<ObjectDisposedException>(() => response.GetResponseStream());
         }
 
         [Fact]

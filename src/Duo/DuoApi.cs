@@ -36,16 +36,19 @@ namespace Duo
             }
 
             // Get the stream containing content returned by the server.
-            Stream dataStream = response.GetResponseStream();
+            using (response)
+            using (Stream dataStream = response.GetResponseStream())
             // Open the stream using a StreamReader for easy access.
-            StreamReader reader = new StreamReader(dataStream);
-            // Read the content.
-            statusCode = response.StatusCode;
-            StatusDescription = response.StatusDescription;
-            // The reader is decoded with the default UTF-8 encoding unless the stream carries a
-            // byte order mark.
-            string responseFromServer = reader.ReadToEnd();
-            return responseFromServer;
+            using (StreamReader reader = new StreamReader(dataStream))
+            {
+                // Read the content.
+                statusCode = response.StatusCode;
+                StatusDescription = response.StatusDescription;
+                // The reader is decoded with the default UTF-8 encoding unless the stream carries a
+                // byte order mark.
+                string responseFromServer = reader.ReadToEnd();
+                return responseFromServer;
+            }
         }
         #endregion
         #region Convert
