@@ -35,8 +35,8 @@ namespace Duo
                     throw;
             }
 
-            // Get the stream containing content returned by the server.
             using (response)
+            // Get the stream containing content returned by the server.
             using (Stream dataStream = response.GetResponseStream())
             // Open the stream using a StreamReader for easy access.
             using (StreamReader reader = new StreamReader(dataStream))
