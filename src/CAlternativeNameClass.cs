@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace CERTENROLLLib
 {
     [Guid("728AB313-217D-11DA-B2A4-000E7BBB2B09")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     internal interface IAlternativeName
     {
@@ -34,7 +34,7 @@ namespace CERTENROLLLib
     /// type library, or calls reach the wrong method.
     /// </summary>
     [Guid("884E2013-217D-11DA-B2A4-000E7BBB2B09")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
     internal class CAlternativeNameClass : IAlternativeName, CAlternativeName

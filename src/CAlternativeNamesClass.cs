@@ -6,14 +6,14 @@ using System.Runtime.InteropServices;
 namespace CERTENROLLLib
 {
     [Guid("728AB314-217D-11DA-B2A4-000E7BBB2B09")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     internal interface IAlternativeNames : IEnumerable
     {
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         IEnumerator GetEnumerator();
 
         [DispId(2)]
@@ -41,7 +41,7 @@ namespace CERTENROLLLib
     /// the native collection.
     /// </summary>
     [Guid("884E2014-217D-11DA-B2A4-000E7BBB2B09")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     internal class CAlternativeNamesClass : IAlternativeNames, CAlternativeNames, IEnumerable
@@ -53,7 +53,7 @@ namespace CERTENROLLLib
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern IEnumerator GetEnumerator();
 
         [DispId(2)]

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace CERTENROLLLib
 {
     [Guid("8D7928B4-4E17-428D-9A17-728DF00D1B2B")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     internal interface IBinaryConverter2
     {
@@ -46,7 +46,7 @@ namespace CERTENROLLLib
     /// Converter coclass. When the output encoding is omitted it defaults to Base64.
     /// </summary>
     [Guid("884E2002-217D-11DA-B2A4-000E7BBB2B09")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     internal class CBinaryConverterClass : IBinaryConverter2, CBinaryConverter

@@ -6,14 +6,14 @@ using System.Runtime.InteropServices;
 namespace CERTENROLLLib
 {
     [Guid("728AB32F-217D-11DA-B2A4-000E7BBB2B09")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     internal interface ICertProperties : IEnumerable
     {
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         IEnumerator GetEnumerator();
 
         [DispId(2)]
@@ -46,7 +46,7 @@ namespace CERTENROLLLib
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("884E202F-217D-11DA-B2A4-000E7BBB2B09")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     internal class CCertPropertiesClass : ICertProperties, CCertProperties, IEnumerable
     {
@@ -56,7 +56,7 @@ namespace CERTENROLLLib
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern IEnumerator GetEnumerator();
 
         [DispId(2)]

@@ -16,7 +16,7 @@ namespace CERTENROLLLib
     /// interface, so their order must be preserved.
     /// </summary>
     [Guid("884E2037-217D-11DA-B2A4-000E7BBB2B09")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
     internal class CCertPropertyArchivedClass : ICertPropertyArchived, CCertPropertyArchived

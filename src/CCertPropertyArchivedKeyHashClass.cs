@@ -16,7 +16,7 @@ namespace CERTENROLLLib
     /// encoding.
     /// </summary>
     [Guid("884E203B-217D-11DA-B2A4-000E7BBB2B09")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     internal class CCertPropertyArchivedKeyHashClass : ICertPropertyArchivedKeyHash, CCertPropertyArchivedKeyHash

@@ -18,7 +18,7 @@ namespace CERTENROLLLib
     [Guid("884E2032-217D-11DA-B2A4-000E7BBB2B09")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     internal class CCertPropertyAutoEnrollClass : ICertPropertyAutoEnroll, CCertPropertyAutoEnroll
     {
         [DispId(1610743808)]

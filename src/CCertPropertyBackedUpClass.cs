@@ -15,7 +15,7 @@ namespace CERTENROLLLib
     /// Backed-up property carrying a flag and a date.
     /// </summary>
     [Guid("884E2038-217D-11DA-B2A4-000E7BBB2B09")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     internal class CCertPropertyBackedUpClass : ICertPropertyBackedUp, CCertPropertyBackedUp

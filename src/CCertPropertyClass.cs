@@ -17,7 +17,7 @@ namespace CERTENROLLLib
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("884E202E-217D-11DA-B2A4-000E7BBB2B09")]
     [ComImport]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     internal class CCertPropertyClass : ICertProperty, CCertProperty
     {
         /// <summary>

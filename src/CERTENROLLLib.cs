@@ -323,7 +323,7 @@ namespace CERTENROLLLib {
     /// native method.
     /// </summary>
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("728AB361-217D-11DA-B2A4-000E7BBB2B09")]
     internal interface IX509SCEPEnrollment {
         /// <summary>
@@ -375,7 +375,7 @@ namespace CERTENROLLLib {
     /// methods.
     /// </summary>
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("728AB364-217D-11DA-B2A4-000E7BBB2B09")]
     internal interface IX509SCEPEnrollment2 : IX509SCEPEnrollment {
 
@@ -435,7 +435,7 @@ namespace CERTENROLLLib {
     }
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("728AB33C-217D-11DA-B2A4-000E7BBB2B09")]
     internal interface IX509SignatureInformation {
         [DispId(0x60020000)]
@@ -526,25 +526,25 @@ namespace CERTENROLLLib {
     }
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("728AB30C-217D-11DA-B2A4-000E7BBB2B09")]
     internal interface IX509PrivateKey {
     }
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("728AB342-217D-11DA-B2A4-000E7BBB2B09")]
     internal interface IX509CertificateRequestPkcs10 {
     }
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("54244A13-555A-4E22-896D-1B0E52F76406")]
     internal interface IX509CertificateTemplate {
     }
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("13B79003-2181-11DA-B2A4-000E7BBB2B09")]
     internal interface IX509CertificateTemplates {
     }

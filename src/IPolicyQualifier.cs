@@ -8,7 +8,7 @@ namespace CERTENROLLLib
     /// Wraps a single certificate-policy qualifier.
     /// </summary>
     [Guid("728AB31C-217D-11DA-B2A4-000E7BBB2B09")]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     internal interface IPolicyQualifier
     {

@@ -9,7 +9,7 @@ namespace CERTENROLLLib
     /// COM collection of policy qualifiers, enumerable from managed code through the DispId -4
     /// enumerator.
     /// </summary>
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("728AB31D-217D-11DA-B2A4-000E7BBB2B09")]
     [ComImport]
     internal interface IPolicyQualifiers : IEnumerable
@@ -20,7 +20,7 @@ namespace CERTENROLLLib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
 

@@ -7,7 +7,7 @@ namespace CERTENROLLLib
     /// <summary>
     /// Wraps a certificate used to sign a request.
     /// </summary>
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("728AB33D-217D-11DA-B2A4-000E7BBB2B09")]
     [ComImport]
     internal interface ISignerCertificate

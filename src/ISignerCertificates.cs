@@ -9,7 +9,7 @@ namespace CERTENROLLLib
     /// Indexed COM collection of signer certificates. It adds Count, positional access and lookup
     /// to the usual add, remove and clear.
     /// </summary>
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("728AB33E-217D-11DA-B2A4-000E7BBB2B09")]
     [ComImport]
     internal interface ISignerCertificates : IEnumerable
@@ -42,7 +42,7 @@ namespace CERTENROLLLib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
 

@@ -8,7 +8,7 @@ namespace CERTENROLLLib
     /// Pairs an algorithm identifier with a key length.
     /// </summary>
     [Guid("728AB319-217D-11DA-B2A4-000E7BBB2B09")]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     internal interface ISmimeCapability
     {

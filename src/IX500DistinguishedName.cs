@@ -7,7 +7,7 @@ namespace CERTENROLLLib
     /// <summary>
     /// Converts a distinguished name between its string form and its encoded form.
     /// </summary>
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("728AB303-217D-11DA-B2A4-000E7BBB2B09")]
     [ComImport]
     internal interface IX500DistinguishedName

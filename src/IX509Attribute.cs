@@ -8,7 +8,7 @@ namespace CERTENROLLLib
     /// Base request attribute. Each specialised attribute below derives from it and restates its
     /// Initialize.
     /// </summary>
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("728AB322-217D-11DA-B2A4-000E7BBB2B09")]
     [ComImport]
     internal interface IX509Attribute

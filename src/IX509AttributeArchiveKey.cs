@@ -7,7 +7,7 @@ namespace CERTENROLLLib
     /// <summary>
     /// Attribute carrying a private key encrypted for archival by a CA.
     /// </summary>
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("728AB327-217D-11DA-B2A4-000E7BBB2B09")]
     [ComImport]
     internal interface IX509AttributeArchiveKey : IX509Attribute

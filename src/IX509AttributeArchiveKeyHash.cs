@@ -8,7 +8,7 @@ namespace CERTENROLLLib
     /// Attribute carrying a hash of an encrypted key blob.
     /// </summary>
     [Guid("728AB328-217D-11DA-B2A4-000E7BBB2B09")]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     internal interface IX509AttributeArchiveKeyHash : IX509Attribute
     {

@@ -8,7 +8,7 @@ namespace CERTENROLLLib
     /// Attribute that identifies the requesting client: machine, user and process.
     /// </summary>
     [Guid("728AB325-217D-11DA-B2A4-000E7BBB2B09")]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     internal interface IX509AttributeClientId : IX509Attribute
     {

@@ -7,7 +7,7 @@ namespace CERTENROLLLib
     /// <summary>
     /// Attribute that records which provider and key spec hold the request key.
     /// </summary>
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("728AB32B-217D-11DA-B2A4-000E7BBB2B09")]
     [ComImport]
     internal interface IX509AttributeCspProvider : IX509Attribute

@@ -7,7 +7,7 @@ namespace CERTENROLLLib
     /// <summary>
     /// Attribute that wraps a set of certificate extensions inside a request.
     /// </summary>
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("728AB324-217D-11DA-B2A4-000E7BBB2B09")]
     [ComImport]
     internal interface IX509AttributeExtensions : IX509Attribute

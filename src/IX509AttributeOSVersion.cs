@@ -7,7 +7,7 @@ namespace CERTENROLLLib
     /// <summary>
     /// Attribute carrying the operating system version string.
     /// </summary>
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("728AB32A-217D-11DA-B2A4-000E7BBB2B09")]
     [ComImport]
     internal interface IX509AttributeOSVersion : IX509Attribute

@@ -11,7 +11,7 @@ namespace CERTENROLLLib
     /// method makes calls land on the wrong native slot.
     /// </summary>
     [Guid("728AB34A-217D-11DA-B2A4-000E7BBB2B09")]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     internal interface ICertPropertyEnrollmentPolicyServer : ICertProperty
     {
@@ -79,7 +79,7 @@ namespace CERTENROLLLib
     /// automatically.
     /// </summary>
     [Guid("728AB330-217D-11DA-B2A4-000E7BBB2B09")]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     internal interface ICertPropertyFriendlyName : ICertProperty
     {
@@ -101,7 +101,7 @@ namespace CERTENROLLLib
     }
 
     [Guid("728AB32E-217D-11DA-B2A4-000E7BBB2B09")]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     internal interface ICertProperty
     {
@@ -120,7 +120,7 @@ namespace CERTENROLLLib
     }
 
     [Guid("728AB337-217D-11DA-B2A4-000E7BBB2B09")]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     internal interface ICertPropertyArchived : ICertProperty
     {
@@ -142,7 +142,7 @@ namespace CERTENROLLLib
     }
 
     [Guid("728AB33B-217D-11DA-B2A4-000E7BBB2B09")]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     internal interface ICertPropertyArchivedKeyHash : ICertProperty
     {
@@ -169,7 +169,7 @@ namespace CERTENROLLLib
     }
 
     [Guid("728AB332-217D-11DA-B2A4-000E7BBB2B09")]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     internal interface ICertPropertyAutoEnroll : ICertProperty
     {
@@ -191,7 +191,7 @@ namespace CERTENROLLLib
     }
 
     [Guid("728AB338-217D-11DA-B2A4-000E7BBB2B09")]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     internal interface ICertPropertyBackedUp : ICertProperty
     {
@@ -215,7 +215,7 @@ namespace CERTENROLLLib
         void Initialize([In] bool BackedUpValue, [In] DateTime Date);
     }
 
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport, Guid("728AB336-217D-11DA-B2A4-000E7BBB2B09")]
     internal interface ICertPropertyKeyProvInfo : ICertProperty
     {
@@ -241,7 +241,7 @@ namespace CERTENROLLLib
     }
 
     [Guid("728AB33A-217D-11DA-B2A4-000E7BBB2B09")]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     internal interface ICertPropertyRenewal : ICertProperty
     {
@@ -282,7 +282,7 @@ namespace CERTENROLLLib
     }
 
     [Guid("728AB333-217D-11DA-B2A4-000E7BBB2B09")]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     internal interface ICertPropertyRequestOriginator : ICertProperty
     {
@@ -310,7 +310,7 @@ namespace CERTENROLLLib
         void InitializeFromLocalRequestOriginator();
     }
 
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport, Guid("728AB334-217D-11DA-B2A4-000E7BBB2B09")]
     internal interface ICertPropertySHA1Hash : ICertProperty
     {
@@ -340,7 +340,7 @@ namespace CERTENROLLLib
     }
 
     [ComImport]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("6F175A7C-4A3A-40AE-9DBA-592FD6BBF9B8")]
     internal interface ICertificateAttestationChallenge
     {
@@ -366,7 +366,7 @@ namespace CERTENROLLLib
     /// so its vtable stays compatible with the base challenge interface.
     /// </summary>
     [ComImport]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("4631334D-E266-47D6-BD79-BE53CB2E2753")]
     internal interface ICertificateAttestationChallenge2 : ICertificateAttestationChallenge
     {
@@ -385,7 +385,7 @@ namespace CERTENROLLLib
     /// </summary>
     [ComImport]
     [Guid("728AB31F-217D-11DA-B2A4-000E7BBB2B09")]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     internal interface ICertificatePolicies : IEnumerable
     {
         /// <summary>
@@ -393,7 +393,7 @@ namespace CERTENROLLLib
         /// interface goes through the custom marshaler named here and wraps the native variant
         /// enumerator.
         /// </summary>
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [DispId(-4)]
@@ -418,7 +418,7 @@ namespace CERTENROLLLib
     {
     }
 
-    [ComImport, Guid("728AB31E-217D-11DA-B2A4-000E7BBB2B09"), TypeLibType(0x1040)]
+    [ComImport, Guid("728AB31E-217D-11DA-B2A4-000E7BBB2B09"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     internal interface ICertificatePolicy
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
