@@ -202,7 +202,7 @@ namespace CERTENROLLLib {
         PrivateKeyAttestWithoutPolicy = 16384,
         /// <summary>
         /// The server version is a 4-bit field: (flags &amp; 983040) &gt;&gt; 16 gives 0 to 15. The
-        /// client version at line 172 works the same way: (flags &amp; 251658240) &gt;&gt; 24, also
+        /// client version below works the same way: (flags &amp; 251658240) &gt;&gt; 24, also
         /// 0 to 15.
         /// </summary>
         PrivateKeyServerVersionMask = 983040,
